@@ -1,0 +1,28 @@
+using System.IO;
+using System.Reflection;
+using System.Drawing;
+
+
+namespace IMAP_sync.Resources
+{
+    public class ResManager
+    {
+        public static Icon GetIcon(string iconName)
+        {
+            // The name must match the embedded resource exactly, including its file extension.
+            Stream streamResult = 
+                Assembly.GetExecutingAssembly().GetManifestResourceStream("IMAP_sync.Resources."+iconName);
+            Icon icon = new Icon(streamResult);
+            return icon;
+        }
+        public static Image GetImage(string imageName)
+        {
+            // The stream is left open because an Image from FromStream needs its stream for as
+            // long as the image is used.
+            Stream streamResult =
+                Assembly.GetExecutingAssembly().GetManifestResourceStream("IMAP_sync.Resources." + imageName);
+            Image image = Image.FromStream(streamResult);
+            return image;
+        }
+    }
+}
