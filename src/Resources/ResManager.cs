@@ -13,6 +13,7 @@ namespace IMAP_sync.Resources
             Stream streamResult = 
                 Assembly.GetExecutingAssembly().GetManifestResourceStream("IMAP_sync.Resources."+iconName);
             Icon icon = new Icon(streamResult);
+            streamResult.Dispose();
             return icon;
         }
         public static Image GetImage(string imageName)
