@@ -22,8 +22,7 @@ namespace IMAP_sync.Resources
             // long as the image is used.
             Stream streamResult =
                 Assembly.GetExecutingAssembly().GetManifestResourceStream("IMAP_sync.Resources." + imageName);
-            Image image = Image.FromStream(streamResult);
-            return image;
+            return Image.FromStream(streamResult);
         }
     }
 }
